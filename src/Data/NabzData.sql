@@ -1,0 +1,10 @@
+CREATE TABLE TblMatab(IDMatab AUTOINCREMENT NOT NULL PRIMARY KEY,MatabName string,MatabServices string,MatabAddress string);
+CREATE TABLE TblPatient(ID AUTOINCREMENT NOT NULL PRIMARY KEY,PatientName string,Tel string,Mob string,Address string);
+CREATE TABLE TblPatientDetails(IDPatientDetails AUTOINCREMENT NOT NULL PRIMARY KEY,FkPatientID int);
+CREATE TABLE TblVisit(VisitId AUTOINCREMENT NOT NULL PRIMARY KEY,FkPatientID int,VisitDate string);
+CREATE TABLE TblVisitService(IDVisitService AUTOINCREMENT NOT NULL PRIMARY KEY,FkVisitID int,ServiceName string);
+CREATE TABLE TblPayment(IDPayment AUTOINCREMENT NOT NULL PRIMARY KEY,FkVisitID int,PayDate string,PayType string,PayDesc string,PayAmount int);
+CREATE TABLE TblDrugs(IDDrug AUTOINCREMENT NOT NULL PRIMARY KEY,DrugName string);
+CREATE TABLE TblVisitDrug(IDVisitDrug AUTOINCREMENT NOT NULL PRIMARY KEY,FkVisitID int,FkDrugID int,DrugCount string,DrugDastoor string);
+CREATE TABLE TblStuff(IDStuff AUTOINCREMENT NOT NULL PRIMARY KEY,StuffName string);
+CREATE TABLE TblReminder(IDReminder AUTOINCREMENT NOT NULL PRIMARY KEY,ReminderDate string,ReminderText string);
