@@ -30,6 +30,45 @@ namespace Nabz.Tests
             nabz::Nabz.Program.Start();
         }
 
+        /// <summary>
+        /// The clinic, and two patients with two visits each: invoices, services, drugs and
+        /// payments on every visit, so that a wrong filter shows.
+        /// </summary>
+        public static void Seed()
+        {
+            Start();
+            Insert("INSERT INTO TblMatab (MatabName, MatabServices, MatabAddress, DrName) VALUES ('مطب نبض', 'قلب و عروق', 'تهران، خیابان آزادی', 'دکتر احمدی')");
+            Insert("INSERT INTO TblPatient (PatientName, PatientImageDb) VALUES ('علی رضایی', ?)", Photo());
+            Insert("INSERT INTO TblPatient (PatientName) VALUES ('مریم کاظمی')");
+            Insert("INSERT INTO TblDrugs (DrugName) VALUES ('Aspirin'), ('Atorvastatin'), ('Metoprolol')");
+            string[] dates = { "1405/09/01", "1405/09/10", "1405/08/01", "1405/08/20" };
+            int[,] factors = { { 500000, 300000, 50000 }, { 200000, 200000, 0 }, { 900000, 1000, 0 }, { 70000, 0, 0 } };
+            string[] services = { "ویزیت", "اکو", "نوار قلب", "تست ورزش" };
+            for (int v = 0; v < 4; v++)
+            {
+                Insert("INSERT INTO TblVisit (FkPatientID, VisitDate) VALUES (?, ?)", v / 2 + 1, dates[v]);
+                Insert("INSERT INTO TblFactor (FDesc, FMablagh, FDadeh, FTakhfif, FMandeh, FkVisitId) VALUES (?, ?, ?, ?, ?, ?)",
+                    "فاکتور " + (v + 1), factors[v, 0], factors[v, 1], factors[v, 2], factors[v, 0] - factors[v, 1] - factors[v, 2], v + 1);
+                Insert("INSERT INTO TblVisitService (FkVisitID, ServiceName, ServiceFeeVis, ServiceDescVis) VALUES (?, ?, ?, ?)",
+                    v + 1, services[v], (v + 1) * 100000, "شرح " + (v + 1));
+                Insert("INSERT INTO TblVisitDrug (FkVisitID, FkDrugID, DrugCount, DrugDastoor) VALUES (?, ?, ?, ?)",
+                    v + 1, v % 3 + 1, (v + 1) * 10, "روزی " + (v + 1) + " عدد");
+                Insert("INSERT INTO TblPayment (FkVisitID, PayDate, PayType, PayDesc, PayAmount) VALUES (?, ?, 'نقد', '', ?)",
+                    v + 1, dates[v], factors[v, 1] + 1234567);
+            }
+            nabz::Nabz.Program.LoadPublicVar();
+        }
+
+        public static byte[] Photo()
+        {
+            using (var bitmap = new System.Drawing.Bitmap(8, 6))
+            using (var stream = new MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                return stream.ToArray();
+            }
+        }
+
         public static SqliteConnection Open()
         {
             var connection = new SqliteConnection("Data Source=" + File);
