@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using Nabz.Classes;
+using Nabz.Forms3;
 
 namespace Nabz
 {
@@ -143,6 +144,16 @@ namespace Nabz
                 return null;
             switch (args[0])
             {
+                case "FrmPrintNoskheh":
+                    return new FrmPrintNoskheh { FKVisitID = int.Parse(args[1]), PatientName = args[2] };
+                case "FrmRptFactorService":
+                    return new FrmRptFactorService { PatientName = args[1], VisitDate = args[2], Price = args[3], MatabName = args[4] };
+                case "FrmTurnFishPrint":
+                    return new FrmTurnFishPrint
+                    {
+                        PatientName = args[1], TurnDate = args[2], TurnHour = args[3], TurnNumber = args[4],
+                        NationalityId = args[5], MatabName = args[6], MatabServices = args[7], VisitType = args[8]
+                    };
                 default:
                     throw new ArgumentException("Unknown screen: " + args[0]);
             }

@@ -99,6 +99,28 @@ namespace Nabz.Tests
             return command;
         }
 
+        /// <summary>Opens the screen as the start does, with these arguments.</summary>
+        public static Form Show(params string[] args)
+        {
+            Form form = nabz::Nabz.Program.CreateForm(args);
+            form.Show();
+            return form;
+        }
+
+        /// <summary>What the form's report viewer shows.</summary>
+        public static string Report(Control form)
+        {
+            foreach (Control control in form.Controls)
+            {
+                if (control is Microsoft.Reporting.WinForms.ReportViewer)
+                    return control.Controls[0].Text;
+                string text = Report(control);
+                if (text != null)
+                    return text;
+            }
+            return null;
+        }
+
         /// <summary>
         /// Answers the next modal dialog that opens on this thread with the given result.
         /// </summary>
