@@ -5,6 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using Nabz.Classes;
 using Nabz.Forms3;
+using Nabz.Forms6_GHalb;
 
 namespace Nabz
 {
@@ -154,6 +155,8 @@ namespace Nabz
                         PatientName = args[1], TurnDate = args[2], TurnHour = args[3], TurnNumber = args[4],
                         NationalityId = args[5], MatabName = args[6], MatabServices = args[7], VisitType = args[8]
                     };
+                case "FrmEcho":
+                    return new FrmEcho { FkVisitID = int.Parse(args[1]), FkPatientID = int.Parse(args[2]), PatientName = args[3], VisitDate = args[4] };
                 default:
                     throw new ArgumentException("Unknown screen: " + args[0]);
             }

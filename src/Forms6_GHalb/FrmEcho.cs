@@ -348,7 +348,6 @@ namespace Nabz.Forms6_GHalb
         private NabzDataDataSet1TableAdapters.TblEcho1TableAdapter tblEcho1TableAdapter1;
         private BindingSource tblEcho1BindingSource;
         private Button BtnPrint2;
-        private IContainer components = null;
 
         #endregion
 

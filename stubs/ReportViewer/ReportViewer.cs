@@ -128,15 +128,24 @@ namespace Microsoft.Reporting.WinForms
             var leaves = tablix.Element(Ns + "TablixRowHierarchy").Descendants(Ns + "TablixMember")
                 .Where(m => m.Element(Ns + "TablixMembers") == null).ToList();
             var rows = tablix.Element(Ns + "TablixBody").Element(Ns + "TablixRows").Elements(Ns + "TablixRow").ToList();
+            Func<int, bool> detail = i => leaves[i].AncestorsAndSelf(Ns + "TablixMember").Any(m => m.Element(Ns + "Group") != null);
+            Action<int, object> render = (i, dataRow) => text.AppendLine(string.Join(" | ", rows[i].Descendants(Ns + "Textbox")
+                .Select(t => Evaluate(string.Concat(t.Descendants(Ns + "Value").Select(v => v.Value)), dataRow))));
             for (int i = 0; i < rows.Count; i++)
             {
-                var values = rows[i].Descendants(Ns + "Textbox").Select(t => string.Concat(t.Descendants(Ns + "Value").Select(v => v.Value))).ToList();
-                bool detail = leaves[i].AncestorsAndSelf(Ns + "TablixMember").Any(m => m.Element(Ns + "Group") != null);
-                if (!detail)
-                    text.AppendLine(string.Join(" | ", values.Select(v => Evaluate(v, null))));
-                else
-                    foreach (object dataRow in Rows(source.Value))
-                        text.AppendLine(string.Join(" | ", values.Select(v => Evaluate(v, dataRow))));
+                if (!detail(i))
+                {
+                    render(i, null);
+                    continue;
+                }
+                // The detail rows that stand together repeat as one block for each data row.
+                int last = i;
+                while (last + 1 < rows.Count && detail(last + 1))
+                    last++;
+                foreach (object dataRow in Rows(source.Value))
+                    for (int j = i; j <= last; j++)
+                        render(j, dataRow);
+                i = last;
             }
         }
 

@@ -1,5 +1,6 @@
 extern alias nabz;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -122,24 +123,40 @@ namespace Nabz.Tests
         }
 
         /// <summary>
-        /// Answers the next modal dialog that opens on this thread with the given result.
+        /// Answers the modal dialogs that open on this thread, in turn, with the given results,
+        /// showing each to <paramref name="seen"/> first.
         /// </summary>
-        public static void Answer(DialogResult result)
+        public static void Answer(Action<Form> seen, params DialogResult[] results)
         {
+            var queue = new Queue<DialogResult>(results);
+            var answered = new HashSet<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form.Modal)
+                    if (form.Modal && answered.Add(form))
                     {
-                        timer.Stop();
-                        form.DialogResult = result;
+                        seen?.Invoke(form);
+                        form.DialogResult = queue.Dequeue();
+                        if (queue.Count == 0)
+                            timer.Stop();
                         return;
                     }
                 }
             };
             timer.Start();
+        }
+
+        public static void Answer(params DialogResult[] results)
+        {
+            Answer(null, results);
+        }
+
+        /// <summary>The control of that name on the form.</summary>
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
         }
     }
 }
