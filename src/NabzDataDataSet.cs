@@ -4,19 +4,39 @@ using System.Data;
 namespace Nabz
 {
     /// <summary>
-    /// The patient file's lists as typed tables: a visit's drugs and a patient's visit services.
+    /// The patient file's lists as typed tables: a patient's visits, and the drugs, services and
+    /// payments of visits, each with its visit's FkVisitID.
     /// </summary>
     public class NabzDataDataSet : DataSet
     {
         public NabzDataDataSet()
         {
             DataSetName = "NabzDataDataSet";
+            Tables.Add(PatientVisit = new PatientVisitDataTable());
             Tables.Add(VisitDrugList = new VisitDrugListDataTable());
             Tables.Add(VisitService = new VisitServiceDataTable());
+            Tables.Add(VisPay = new VisPayDataTable());
         }
+
+        public PatientVisitDataTable PatientVisit { get; private set; }
+        public VisPayDataTable VisPay { get; private set; }
 
         public VisitDrugListDataTable VisitDrugList { get; private set; }
         public VisitServiceDataTable VisitService { get; private set; }
+
+        public class PatientVisitDataTable : NabzDataTable
+        {
+            public PatientVisitDataTable() : base("PatientVisit", "VisitId int, FkPatientID int, VisitDate, Alaem, DoctorNote")
+            {
+            }
+        }
+
+        public class VisPayDataTable : NabzDataTable
+        {
+            public VisPayDataTable() : base("VisPay", "IDPayment int, FkVisitID int, PayDate, PayType, PayDesc, PayAmount int")
+            {
+            }
+        }
 
         public class VisitDrugListDataTable : NabzDataTable
         {

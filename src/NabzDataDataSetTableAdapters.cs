@@ -17,6 +17,12 @@ namespace Nabz.NabzDataDataSetTableAdapters
         {
             return Fill(dataTable, Select + "WHERE TblVisitDrug.FkVisitID = ? ORDER BY TblVisitDrug.IDVisitDrug", VisitID);
         }
+
+        public int FillByPatID(NabzDataDataSet.VisitDrugListDataTable dataTable, int PatientID)
+        {
+            return Fill(dataTable, Select + "INNER JOIN TblVisit ON TblVisitDrug.FkVisitID = TblVisit.VisitId WHERE TblVisit.FkPatientID = ? " +
+                "ORDER BY TblVisitDrug.IDVisitDrug", PatientID);
+        }
     }
 
     /// <summary>
@@ -30,6 +36,30 @@ namespace Nabz.NabzDataDataSetTableAdapters
                 "TblVisitService.ServiceName, TblVisitService.ServiceFeeVis, TblVisitService.ServiceDescVis FROM TblVisitService " +
                 "INNER JOIN TblVisit ON TblVisitService.FkVisitID = TblVisit.VisitId WHERE TblVisit.FkPatientID = ? " +
                 "ORDER BY TblVisitService.IDVisitService", PatientID);
+        }
+    }
+
+    /// <summary>
+    /// The visits of one patient.
+    /// </summary>
+    public class PatientVisitTableAdapter : NabzTableAdapter
+    {
+        public int FillByPatID(NabzDataDataSet.PatientVisitDataTable dataTable, int PatientID)
+        {
+            return Fill(dataTable, "SELECT VisitId, FkPatientID, VisitDate, Alaem, DoctorNote FROM TblVisit WHERE FkPatientID = ? ORDER BY VisitId", PatientID);
+        }
+    }
+
+    /// <summary>
+    /// The payments of all the visits of one patient.
+    /// </summary>
+    public class VisPayTableAdapter : NabzTableAdapter
+    {
+        public int FillByPatID(NabzDataDataSet.VisPayDataTable dataTable, int PatientID)
+        {
+            return Fill(dataTable, "SELECT TblPayment.IDPayment, TblPayment.FkVisitID, TblPayment.PayDate, TblPayment.PayType, TblPayment.PayDesc, " +
+                "TblPayment.PayAmount FROM TblPayment INNER JOIN TblVisit ON TblPayment.FkVisitID = TblVisit.VisitId " +
+                "WHERE TblVisit.FkPatientID = ? ORDER BY TblPayment.IDPayment", PatientID);
         }
     }
 }

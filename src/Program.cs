@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using Nabz.Classes;
+using Nabz.Forms;
 using Nabz.Forms3;
 using Nabz.Forms6_GHalb;
 
@@ -157,6 +158,8 @@ namespace Nabz
                     };
                 case "FrmEcho":
                     return new FrmEcho { FkVisitID = int.Parse(args[1]), FkPatientID = int.Parse(args[2]), PatientName = args[3], VisitDate = args[4] };
+                case "FrmPatientDoc":
+                    return new FrmPatientDoc { PatientID = int.Parse(args[1]) };
                 default:
                     throw new ArgumentException("Unknown screen: " + args[0]);
             }

@@ -1,6 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Data.OleDb;
+using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Nabz.Forms;
 
@@ -9,6 +12,62 @@ namespace Nabz.Forms
     public partial class FrmPatientDoc : Form
     {
         #region Event Handlers
+
+        /// <summary>
+        /// Fills the file of PatientID: name and photo from TblPatient, then the visits, their
+        /// services, drugs and payments, and the invoices.
+        /// </summary>
+        private void FrmPatientDoc_Load(object sender, EventArgs e)
+        {
+            var connection = new OleDbConnection(Properties.Settings.Default.NabzDataConnectionString);
+            var command = new OleDbCommand("SELECT PatientName, PatientImageDb FROM TblPatient WHERE ID = ?", connection);
+            command.Parameters.AddWithValue("ID", PatientID);
+            connection.Open();
+            using (var reader = command.ExecuteReader())
+            {
+                if (reader.Read())
+                {
+                    TxtName1.Text = reader["PatientName"].ToString();
+                    var photo = reader["PatientImageDb"] as byte[];
+                    if (photo != null)
+                        PicPhoto.Image = Image.FromStream(new MemoryStream(photo));
+                }
+            }
+            connection.Close();
+            patientVisitTableAdapter.FillByPatID(nabzDataDataSet.PatientVisit, PatientID);
+            visitServiceTableAdapter.FillByPatID(nabzDataDataSet.VisitService, PatientID);
+            visitDrugListTableAdapter.FillByPatID(nabzDataDataSet.VisitDrugList, PatientID);
+            visPayTableAdapter.FillByPatID(nabzDataDataSet.VisPay, PatientID);
+            factorListTableAdapter.FillByPatientID(nabzDataDataSet1.FactorList, PatientID);
+        }
+
+        /// <summary>
+        /// The service, drug and payment lists show the rows of the visit selected in the visits
+        /// grid.
+        /// </summary>
+        private void patientVisitBindingSource_CurrentChanged(object sender, EventArgs e)
+        {
+            var visit = patientVisitBindingSource.Current as DataRowView;
+            string filter = "FkVisitID = " + (visit == null ? -1 : visit["VisitId"]);
+            visitServiceBindingSource.Filter = filter;
+            visitDrugListBindingSource.Filter = filter;
+            visPayBindingSource.Filter = filter;
+        }
+
+        /// <summary>
+        /// The account statement of this patient, with the four totals as they stand here.
+        /// </summary>
+        private void BtnPrint_Click(object sender, EventArgs e)
+        {
+            var f = new Nabz.Forms3.FrmSouratHesabKolli();
+            f.PatientID = PatientID;
+            f.PatientName = TxtName1.Text;
+            f.TxtFMablagh = TxtFMablagh.Text;
+            f.TxtFDade = TxtFDade.Text;
+            f.TxtFTakhfif = TxtFTakhfif.Text;
+            f.TxtFMande = TxtFMande.Text;
+            f.ShowDialog();
+        }
 
         private void factorListBindingSource_ListChanged(object sender, ListChangedEventArgs e)
         {
