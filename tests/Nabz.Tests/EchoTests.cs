@@ -73,6 +73,24 @@ namespace Nabz.Tests
         }
 
         [Fact]
+        public void EnterInATextBoxMovesToTheNextControlInTabOrder()
+        {
+            Clinic.Seed();
+            using (Form form = Open(3))
+            {
+                var box = Clinic.Find<TextBox>(form, "TxtRVID");
+                box.Select();
+                var enter = new KeyEventArgs(Keys.Enter);
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { enter });
+                Assert.True(enter.SuppressKeyPress);
+                Control next = form.ActiveControl;
+                while (next is ContainerControl)
+                    next = ((ContainerControl)next).ActiveControl;
+                Assert.Equal("TxtLVIDd", next.Name);
+            }
+        }
+
+        [Fact]
         public void ClosingWithAnUnsavedEditAndAnsweringYesSavesIt()
         {
             Clinic.Seed();
