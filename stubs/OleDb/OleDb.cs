@@ -13,7 +13,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public class OleDbConnection : IDisposable
+    public class OleDbConnection
     {
         internal SqliteConnection Sqlite;
 
@@ -52,11 +52,6 @@ namespace System.Data.OleDb
                 Sqlite.Dispose();
             Sqlite = null;
         }
-
-        public void Dispose()
-        {
-            Close();
-        }
     }
 
     public class OleDbParameterCollection
@@ -70,7 +65,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbCommand : IDisposable
+    public class OleDbCommand
     {
         const RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.Singleline;
         static readonly Regex AddConstraint = new Regex(@"^\s*alter\s+table\s+\w+\s+add\s+constraint\b", Options);
@@ -119,15 +114,6 @@ namespace System.Data.OleDb
         public DbDataReader ExecuteReader()
         {
             return Prepare(CommandText).ExecuteReader();
-        }
-
-        public object ExecuteScalar()
-        {
-            return Prepare(CommandText).ExecuteScalar();
-        }
-
-        public void Dispose()
-        {
         }
 
         SqliteCommand Prepare(string sql)
