@@ -734,9 +734,9 @@ namespace Nabz.Classes
                 myConnection.Open();
                 Comand.CommandText = "CREATE TABLE TblResult(IDTestRes AUTOINCREMENT NOT NULL PRIMARY KEY, TestDate string,TestResult string,ResultText string,TestState string,FkPatientID int,FkIDTestDefine int)";
                 Comand.ExecuteNonQuery();
-                Comand.CommandText = "ALTER TABLE TblTestResult ADD CONSTRAINT table6_fkfield_fk FOREIGN KEY (FkPatientID) REFERENCES TblPatient (ID)";
+                Comand.CommandText = "ALTER TABLE TblResult ADD CONSTRAINT table6_fkfield_fk FOREIGN KEY (FkPatientID) REFERENCES TblPatient (ID)";
                 Comand.ExecuteNonQuery();
-                Comand.CommandText = "ALTER TABLE TblTestResult ADD CONSTRAINT table7_fkfield_fk FOREIGN KEY (FkIDTestDefine) REFERENCES TblTestDefine (IDTestDefine)";
+                Comand.CommandText = "ALTER TABLE TblResult ADD CONSTRAINT table7_fkfield_fk FOREIGN KEY (FkIDTestDefine) REFERENCES TblTestDefine (IDTestDefine)";
                 Comand.ExecuteNonQuery();
                 myConnection.Close();
             }

@@ -71,13 +71,9 @@ namespace Nabz.Forms
 
         private void factorListBindingSource_ListChanged(object sender, ListChangedEventArgs e)
         {
-            // With no rows the handler stops here, so the totals and BtnPrint keep their earlier
-            // values.
-            if (dataGridView5.RowCount == 0)
-                return;
             try
             {
-                for (int i = 0; i <= dataGridView5.RowCount + 1; i++)
+                for (int i = 0; i < dataGridView5.RowCount; i++)
                 {
                     dataGridView5.Rows[i].Cells["Radif"].Value = i + 1;
                 }
@@ -140,6 +136,7 @@ namespace Nabz.Forms
             var f1 = new FrmShowPhoto();
             f1.img = PicPhoto.Image;
             f1.ShowDialog();
+            f1.Dispose();
         }
         private void patientVisitBindingSource_ListChanged(object sender, ListChangedEventArgs e)
         {
@@ -152,6 +149,7 @@ namespace Nabz.Forms
             FrmPrintOffDay f2 = new FrmPrintOffDay();
             f2.s2 = TxtName1.Text + " ";
             f2.ShowDialog();
+            f2.Dispose();
         }
         private void BtnAddDetails_Click(object sender, EventArgs e)
         {

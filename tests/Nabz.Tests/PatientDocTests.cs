@@ -53,6 +53,15 @@ namespace Nabz.Tests
                 Assert.Equal(1, Clinic.Find<DataGridView>(form, "dataGridView4").RowCount);
                 Assert.Equal("1,434,567", Text(form, "textBox6"));
             }
+
+            // A patient without invoices: no stale totals and no statement to print.
+            Clinic.Insert("INSERT INTO TblPatient (PatientName) VALUES ('رضا نوری')");
+            using (Form form = Clinic.Show("FrmPatientDoc", "3"))
+            {
+                Assert.Equal("0", Text(form, "TxtFMablagh"));
+                Assert.Equal("0", Text(form, "TxtFMande"));
+                Assert.False(Clinic.Find<Button>(form, "BtnPrint").Enabled);
+            }
         }
 
         [Fact]
