@@ -15,19 +15,18 @@ namespace Nabz.Forms6_GHalb
         /// </summary>
         private void SetRadios()
         {
-            var paitnet = new System.Data.DataTable();
-            paitnet = tblEchoTableAdapter1.GetDataBy1(FkVisitID);
+            var echo = tblEchoTableAdapter1.GetDataBy1(FkVisitID);
             // A loaded EchoID replaces the -1 marker, which switches the save button from insert
             // to update.
-            UpdatID = (int)paitnet.Rows[0]["EchoID"];
-            MitralValveReg = paitnet.Rows[0]["MitralValveReg"].ToString();
-            MitralValveSten = paitnet.Rows[0]["MitralValveSten"].ToString();
-            AorticValveReg = paitnet.Rows[0]["AorticValveReg"].ToString();
-            AorticValveSten = paitnet.Rows[0]["AorticValveSten"].ToString();
-            TricuspidValveReg = paitnet.Rows[0]["TricuspidValveReg"].ToString();
-            TricuspidValveSten = paitnet.Rows[0]["TricuspidValveSten"].ToString();
-            PulmonaryValveReg = paitnet.Rows[0]["PulmonaryValveReg"].ToString();
-            PulmonaryValveSten = paitnet.Rows[0]["PulmonaryValveSten"].ToString();
+            UpdatID = (int)echo.Rows[0]["EchoID"];
+            MitralValveReg = echo.Rows[0]["MitralValveReg"].ToString();
+            MitralValveSten = echo.Rows[0]["MitralValveSten"].ToString();
+            AorticValveReg = echo.Rows[0]["AorticValveReg"].ToString();
+            AorticValveSten = echo.Rows[0]["AorticValveSten"].ToString();
+            TricuspidValveReg = echo.Rows[0]["TricuspidValveReg"].ToString();
+            TricuspidValveSten = echo.Rows[0]["TricuspidValveSten"].ToString();
+            PulmonaryValveReg = echo.Rows[0]["PulmonaryValveReg"].ToString();
+            PulmonaryValveSten = echo.Rows[0]["PulmonaryValveSten"].ToString();
 
             // Grades are matched with ordinal, case-sensitive string equality against the same
             // four words the save writes. Any other value, including the empty string saved for an
@@ -108,91 +107,90 @@ namespace Nabz.Forms6_GHalb
 
             // If the first table has a row for the visit but this one does not, this throws after
             // the radios have already been set.
-            var paitnet2 = new System.Data.DataTable();
-            paitnet2 = tblEcho1TableAdapter1.GetDataBy1(FkVisitID);
-            UpdatID2 = (int)paitnet2.Rows[0]["IDEcho1"];
+            var echo1 = tblEcho1TableAdapter1.GetDataBy1(FkVisitID);
+            UpdatID2 = (int)echo1.Rows[0]["IDEcho1"];
 
             // Each value goes to both the text box and its field. A database null arrives as the
             // empty string, since DBNull.ToString() returns empty.
-            TxtRVID.Text = RVID = paitnet2.Rows[0]["RVID"].ToString();
-            TxtLVIDd.Text = LVIDd = paitnet2.Rows[0]["LVIDd"].ToString();
-            TxtLVIDs.Text = LVIDs = paitnet2.Rows[0]["LVIDs"].ToString();
-            TxtIVSD.Text = IVSD = paitnet2.Rows[0]["IVSD"].ToString();
-            TxtPWd.Text = PWd = paitnet2.Rows[0]["PWd"].ToString();
+            TxtRVID.Text = RVID = echo1.Rows[0]["RVID"].ToString();
+            TxtLVIDd.Text = LVIDd = echo1.Rows[0]["LVIDd"].ToString();
+            TxtLVIDs.Text = LVIDs = echo1.Rows[0]["LVIDs"].ToString();
+            TxtIVSD.Text = IVSD = echo1.Rows[0]["IVSD"].ToString();
+            TxtPWd.Text = PWd = echo1.Rows[0]["PWd"].ToString();
             // The LVEF column of this table fills LVEF2. It is kept apart from the page-1 LVEF
             // field, which is written to the other table.
-            TxtLVEF2.Text = LVEF2 = paitnet2.Rows[0]["LVEF"].ToString();
-            TxtSimpsonEF.Text = SimpsonEF = paitnet2.Rows[0]["SimpsonEF"].ToString();
-            TxtLVmass.Text = LVmass = paitnet2.Rows[0]["LVmass"].ToString();
-            TxtSm.Text = Sm = paitnet2.Rows[0]["Sm"].ToString();
-            TxtVP.Text = VP = paitnet2.Rows[0]["VP"].ToString();
-            TxtTelIndex.Text = TelIndex = paitnet2.Rows[0]["TelIndex"].ToString();
-            TxtAVAnnulus.Text = AVAnnulus = paitnet2.Rows[0]["AVAnnulus"].ToString();
-            TxtSinusValsalva.Text = SinusValsalva = paitnet2.Rows[0]["SinusValsalva"].ToString();
-            TxtSTjunction.Text = STjunction = paitnet2.Rows[0]["STjunction"].ToString();
-            TxtACS.Text = ACS = paitnet2.Rows[0]["ACS"].ToString();
-            TxtAscAo.Text = AscAo = paitnet2.Rows[0]["AscAo"].ToString();
-            TxtLAarea.Text = LAarea = paitnet2.Rows[0]["LAarea"].ToString();
-            TxtLADia.Text = LADia = paitnet2.Rows[0]["LADia"].ToString();
-            TxtLAVolume.Text = LAVolume = paitnet2.Rows[0]["LAVolume"].ToString();
-            TxtEDV.Text = EDV = paitnet2.Rows[0]["EDV"].ToString();
-            TxtESV.Text = ESV = paitnet2.Rows[0]["ESV"].ToString();
-            TxtMVE.Text = MVE = paitnet2.Rows[0]["MVE"].ToString();
-            TxtMVA.Text = MVA = paitnet2.Rows[0]["MVA"].ToString();
-            TxtMVDT.Text = MVDT = paitnet2.Rows[0]["MVDT"].ToString();
-            TxtMVPHT.Text = MVPHT = paitnet2.Rows[0]["MVPHT"].ToString();
-            TxtMVmean.Text = MVmean = paitnet2.Rows[0]["MVmean"].ToString();
-            TxtMVArea.Text = MVArea = paitnet2.Rows[0]["MVArea"].ToString();
-            TxtMVannulus.Text = MVannulus = paitnet2.Rows[0]["MVannulus"].ToString();
-            TxtPVSmax.Text = PVSmax = paitnet2.Rows[0]["PVSmax"].ToString();
-            TxtPVDmax.Text = PVDmax = paitnet2.Rows[0]["PVDmax"].ToString();
-            TxtPVamax.Text = PVamax = paitnet2.Rows[0]["PVamax"].ToString();
-            TxtDTIEm.Text = DTIEm = paitnet2.Rows[0]["DTIEm"].ToString();
-            TxtDTIAm.Text = DTIAm = paitnet2.Rows[0]["DTIAm"].ToString();
-            TxtMRERO.Text = MRERO = paitnet2.Rows[0]["MRERO"].ToString();
-            TxtMRRV.Text = MRRV = paitnet2.Rows[0]["MRRV"].ToString();
-            TxtSeptale.Text = Septale = paitnet2.Rows[0]["Septale"].ToString();
-            TxtLaterale.Text = Laterale = paitnet2.Rows[0]["Laterale"].ToString();
-            TxtSs.Text = Ss = paitnet2.Rows[0]["Ss"].ToString();
-            TxtAa.Text = Aa = paitnet2.Rows[0]["Aa"].ToString();
-            TxtEesep.Text = Eesep = paitnet2.Rows[0]["Eesep"].ToString();
-            TxtEelat.Text = Eelat = paitnet2.Rows[0]["Eelat"].ToString();
-            TxtEeav.Text = Eeav = paitnet2.Rows[0]["Eeav"].ToString();
-            TxtTEe.Text = TEe = paitnet2.Rows[0]["TEe"].ToString();
-            TxtIVRTTEe.Text = IVRTTEe = paitnet2.Rows[0]["IVRTTEe"].ToString();
-            TxtAOVmax.Text = AOVmax = paitnet2.Rows[0]["AOVmax"].ToString();
-            TxtLVOTVmax.Text = LVOTVmax = paitnet2.Rows[0]["LVOTVmax"].ToString();
-            TxtLVOTVII.Text = LVOTVII = paitnet2.Rows[0]["LVOTVII"].ToString();
-            TxtAVVTI.Text = AVVTI = paitnet2.Rows[0]["AVVTI"].ToString();
-            TxtLVOTVTIAVVTI.Text = LVOTVTIAVVTI = paitnet2.Rows[0]["LVOTVTIAVVTI"].ToString();
-            TxtAOPeak.Text = AOPeak = paitnet2.Rows[0]["AOPeak"].ToString();
-            TxtAOmean.Text = AOmean = paitnet2.Rows[0]["AOmean"].ToString();
-            TxtAVA.Text = AVA = paitnet2.Rows[0]["AVA"].ToString();
-            TxtAIPHT.Text = AIPHT = paitnet2.Rows[0]["AIPHT"].ToString();
-            TxtAIRV.Text = AIRV = paitnet2.Rows[0]["AIRV"].ToString();
-            TxtAIERO.Text = AIERO = paitnet2.Rows[0]["AIERO"].ToString();
-            TxtATz.Text = ATz = paitnet2.Rows[0]["ATz"].ToString();
-            TxtMG1.Text = MG1 = paitnet2.Rows[0]["MG1"].ToString();
-            TxtPG1.Text = PG1 = paitnet2.Rows[0]["PG1"].ToString();
-            TxtTRGmax.Text = TRGmax = paitnet2.Rows[0]["TRGmax"].ToString();
-            TxtRVSP.Text = RVSP = paitnet2.Rows[0]["RVSP"].ToString();
-            TxtPAP.Text = PAP = paitnet2.Rows[0]["PAP"].ToString();
-            TxtTVmean.Text = TVmean = paitnet2.Rows[0]["TVmean"].ToString();
-            TxtTVannulus.Text = TVannulus = paitnet2.Rows[0]["TVannulus"].ToString();
-            TxtMG2.Text = MG2 = paitnet2.Rows[0]["MG2"].ToString();
-            TxtPG2.Text = PG2 = paitnet2.Rows[0]["PG2"].ToString();
-            TxtPvmax.Text = Pvmax = paitnet2.Rows[0]["Pvmax"].ToString();
-            TxtPVPG.Text = PVPG = paitnet2.Rows[0]["PVPG"].ToString();
-            TxtPVVII.Text = PVVII = paitnet2.Rows[0]["PVVII"].ToString();
-            TxtPVOTVTI.Text = PVOTVTI = paitnet2.Rows[0]["PVOTVTI"].ToString();
-            TxtPIPHT.Text = PIPHT = paitnet2.Rows[0]["PIPHT"].ToString();
-            TxtIVC.Text = IVC = paitnet2.Rows[0]["IVC"].ToString();
-            TxtRAarea.Text = RAarea = paitnet2.Rows[0]["RAarea"].ToString();
-            TxtMG3.Text = MG3 = paitnet2.Rows[0]["MG3"].ToString();
-            TxtPG3.Text = PG3 = paitnet2.Rows[0]["PG3"].ToString();
-            TxtSmTDI.Text = SmTDI = paitnet2.Rows[0]["SmTDI"].ToString();
+            TxtLVEF2.Text = LVEF2 = echo1.Rows[0]["LVEF"].ToString();
+            TxtSimpsonEF.Text = SimpsonEF = echo1.Rows[0]["SimpsonEF"].ToString();
+            TxtLVmass.Text = LVmass = echo1.Rows[0]["LVmass"].ToString();
+            TxtSm.Text = Sm = echo1.Rows[0]["Sm"].ToString();
+            TxtVP.Text = VP = echo1.Rows[0]["VP"].ToString();
+            TxtTelIndex.Text = TelIndex = echo1.Rows[0]["TelIndex"].ToString();
+            TxtAVAnnulus.Text = AVAnnulus = echo1.Rows[0]["AVAnnulus"].ToString();
+            TxtSinusValsalva.Text = SinusValsalva = echo1.Rows[0]["SinusValsalva"].ToString();
+            TxtSTjunction.Text = STjunction = echo1.Rows[0]["STjunction"].ToString();
+            TxtACS.Text = ACS = echo1.Rows[0]["ACS"].ToString();
+            TxtAscAo.Text = AscAo = echo1.Rows[0]["AscAo"].ToString();
+            TxtLAarea.Text = LAarea = echo1.Rows[0]["LAarea"].ToString();
+            TxtLADia.Text = LADia = echo1.Rows[0]["LADia"].ToString();
+            TxtLAVolume.Text = LAVolume = echo1.Rows[0]["LAVolume"].ToString();
+            TxtEDV.Text = EDV = echo1.Rows[0]["EDV"].ToString();
+            TxtESV.Text = ESV = echo1.Rows[0]["ESV"].ToString();
+            TxtMVE.Text = MVE = echo1.Rows[0]["MVE"].ToString();
+            TxtMVA.Text = MVA = echo1.Rows[0]["MVA"].ToString();
+            TxtMVDT.Text = MVDT = echo1.Rows[0]["MVDT"].ToString();
+            TxtMVPHT.Text = MVPHT = echo1.Rows[0]["MVPHT"].ToString();
+            TxtMVmean.Text = MVmean = echo1.Rows[0]["MVmean"].ToString();
+            TxtMVArea.Text = MVArea = echo1.Rows[0]["MVArea"].ToString();
+            TxtMVannulus.Text = MVannulus = echo1.Rows[0]["MVannulus"].ToString();
+            TxtPVSmax.Text = PVSmax = echo1.Rows[0]["PVSmax"].ToString();
+            TxtPVDmax.Text = PVDmax = echo1.Rows[0]["PVDmax"].ToString();
+            TxtPVamax.Text = PVamax = echo1.Rows[0]["PVamax"].ToString();
+            TxtDTIEm.Text = DTIEm = echo1.Rows[0]["DTIEm"].ToString();
+            TxtDTIAm.Text = DTIAm = echo1.Rows[0]["DTIAm"].ToString();
+            TxtMRERO.Text = MRERO = echo1.Rows[0]["MRERO"].ToString();
+            TxtMRRV.Text = MRRV = echo1.Rows[0]["MRRV"].ToString();
+            TxtSeptale.Text = Septale = echo1.Rows[0]["Septale"].ToString();
+            TxtLaterale.Text = Laterale = echo1.Rows[0]["Laterale"].ToString();
+            TxtSs.Text = Ss = echo1.Rows[0]["Ss"].ToString();
+            TxtAa.Text = Aa = echo1.Rows[0]["Aa"].ToString();
+            TxtEesep.Text = Eesep = echo1.Rows[0]["Eesep"].ToString();
+            TxtEelat.Text = Eelat = echo1.Rows[0]["Eelat"].ToString();
+            TxtEeav.Text = Eeav = echo1.Rows[0]["Eeav"].ToString();
+            TxtTEe.Text = TEe = echo1.Rows[0]["TEe"].ToString();
+            TxtIVRTTEe.Text = IVRTTEe = echo1.Rows[0]["IVRTTEe"].ToString();
+            TxtAOVmax.Text = AOVmax = echo1.Rows[0]["AOVmax"].ToString();
+            TxtLVOTVmax.Text = LVOTVmax = echo1.Rows[0]["LVOTVmax"].ToString();
+            TxtLVOTVII.Text = LVOTVII = echo1.Rows[0]["LVOTVII"].ToString();
+            TxtAVVTI.Text = AVVTI = echo1.Rows[0]["AVVTI"].ToString();
+            TxtLVOTVTIAVVTI.Text = LVOTVTIAVVTI = echo1.Rows[0]["LVOTVTIAVVTI"].ToString();
+            TxtAOPeak.Text = AOPeak = echo1.Rows[0]["AOPeak"].ToString();
+            TxtAOmean.Text = AOmean = echo1.Rows[0]["AOmean"].ToString();
+            TxtAVA.Text = AVA = echo1.Rows[0]["AVA"].ToString();
+            TxtAIPHT.Text = AIPHT = echo1.Rows[0]["AIPHT"].ToString();
+            TxtAIRV.Text = AIRV = echo1.Rows[0]["AIRV"].ToString();
+            TxtAIERO.Text = AIERO = echo1.Rows[0]["AIERO"].ToString();
+            TxtATz.Text = ATz = echo1.Rows[0]["ATz"].ToString();
+            TxtMG1.Text = MG1 = echo1.Rows[0]["MG1"].ToString();
+            TxtPG1.Text = PG1 = echo1.Rows[0]["PG1"].ToString();
+            TxtTRGmax.Text = TRGmax = echo1.Rows[0]["TRGmax"].ToString();
+            TxtRVSP.Text = RVSP = echo1.Rows[0]["RVSP"].ToString();
+            TxtPAP.Text = PAP = echo1.Rows[0]["PAP"].ToString();
+            TxtTVmean.Text = TVmean = echo1.Rows[0]["TVmean"].ToString();
+            TxtTVannulus.Text = TVannulus = echo1.Rows[0]["TVannulus"].ToString();
+            TxtMG2.Text = MG2 = echo1.Rows[0]["MG2"].ToString();
+            TxtPG2.Text = PG2 = echo1.Rows[0]["PG2"].ToString();
+            TxtPvmax.Text = Pvmax = echo1.Rows[0]["Pvmax"].ToString();
+            TxtPVPG.Text = PVPG = echo1.Rows[0]["PVPG"].ToString();
+            TxtPVVII.Text = PVVII = echo1.Rows[0]["PVVII"].ToString();
+            TxtPVOTVTI.Text = PVOTVTI = echo1.Rows[0]["PVOTVTI"].ToString();
+            TxtPIPHT.Text = PIPHT = echo1.Rows[0]["PIPHT"].ToString();
+            TxtIVC.Text = IVC = echo1.Rows[0]["IVC"].ToString();
+            TxtRAarea.Text = RAarea = echo1.Rows[0]["RAarea"].ToString();
+            TxtMG3.Text = MG3 = echo1.Rows[0]["MG3"].ToString();
+            TxtPG3.Text = PG3 = echo1.Rows[0]["PG3"].ToString();
+            TxtSmTDI.Text = SmTDI = echo1.Rows[0]["SmTDI"].ToString();
             // In the same way, the Tapse column here fills Tapse2, not the page-1 Tapse.
-            TxtTapse2.Text = Tapse2 = paitnet2.Rows[0]["Tapse"].ToString();
+            TxtTapse2.Text = Tapse2 = echo1.Rows[0]["Tapse"].ToString();
 
         }
 
@@ -354,9 +352,8 @@ namespace Nabz.Forms6_GHalb
             {
                 // IDEcho1 is read again for this visit just before the update, so the second table
                 // is keyed by its current row. This throws if that row is missing.
-                var paitnet2 = new System.Data.DataTable();
-                paitnet2 = tblEcho1TableAdapter1.GetDataBy1(FkVisitID);
-                UpdatID2 = (int)paitnet2.Rows[0]["IDEcho1"];
+                var echo1 = tblEcho1TableAdapter1.GetDataBy1(FkVisitID);
+                UpdatID2 = (int)echo1.Rows[0]["IDEcho1"];
 
                 SetPage2ForSave();
                 tblEchoTableAdapter1.Update(FkVisitID, FkPatientID, LVED_D, LVES_D, IVS_D, PW_D, LVEF, Ao, LA, RA, RV, Tapse,
