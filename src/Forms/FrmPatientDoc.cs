@@ -147,7 +147,7 @@ namespace Nabz.Forms
         private void BtnRestPaper_Click(object sender, EventArgs e)
         {
             FrmPrintOffDay f2 = new FrmPrintOffDay();
-            f2.s2 = TxtName1.Text + " ";
+            f2.PatientName = TxtName1.Text + " ";
             f2.ShowDialog();
             f2.Dispose();
         }

@@ -8,15 +8,15 @@ using Nabz.Classes;
 namespace Nabz.Forms
 {
     /// <summary>
-    /// The rest certificate: an editable text that starts with s2, previewed through the report
-    /// viewer with the clinic's name and today's date.
+    /// The rest certificate: an editable text that starts with PatientName, previewed through the
+    /// report viewer with the clinic's name and today's date.
     /// </summary>
     public class FrmPrintOffDay : Form
     {
         #region Definations
 
         /// <summary>The start of the certificate's text: the patient's name and a space.</summary>
-        public string s2;
+        public string PatientName;
 
         private TextBox TxtText;
         private Button BtnPrint;
@@ -33,7 +33,7 @@ namespace Nabz.Forms
         private void FrmPrintOffDay_Load(object sender, EventArgs e)
         {
             // The user completes the text after the name.
-            TxtText.Text = s2;
+            TxtText.Text = PatientName;
             TxtText.Select(TxtText.TextLength, 0);
         }
 
