@@ -10,7 +10,7 @@ namespace Nabz.Forms6_GHalb
   {
     private void InitializeComponent()
     {
-      this.components = (IContainer) new Container();
+      this.components = new Container();
       ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof (FrmEcho));
       this.label1 = new Label();
       this.panel1 = new Panel();
@@ -401,7 +401,7 @@ namespace Nabz.Forms6_GHalb
       this.tabPage2.Text = "    Page1    ";
       this.tabPage2.UseVisualStyleBackColor = true;
       this.panel11.AutoScroll = true;
-      this.panel11.BackColor = Color.FromArgb(byte.MaxValue, 192, (int) byte.MaxValue);
+      this.panel11.BackColor = Color.FromArgb(255, 192, 255);
       this.panel11.Controls.Add((Control) this.label111);
       this.panel11.Controls.Add((Control) this.panel17);
       this.panel11.Controls.Add((Control) this.label110);
@@ -419,7 +419,7 @@ namespace Nabz.Forms6_GHalb
       this.panel11.Name = "panel11";
       this.panel11.Size = new Size(1054, 624);
       this.panel11.TabIndex = 0;
-      this.label111.BackColor = Color.FromArgb(128, 128, (int) byte.MaxValue);
+      this.label111.BackColor = Color.FromArgb(128, 128, 255);
       this.label111.FlatStyle = FlatStyle.Flat;
       this.label111.Font = new Font("Tahoma", 9f, FontStyle.Bold);
       this.label111.Location = new Point(805, 495);
@@ -428,7 +428,7 @@ namespace Nabz.Forms6_GHalb
       this.label111.TabIndex = 164;
       this.label111.Text = "RV";
       this.label111.TextAlign = ContentAlignment.MiddleCenter;
-      this.panel17.BackColor = Color.FromArgb(192, 192, byte.MaxValue);
+      this.panel17.BackColor = Color.FromArgb(192, 192, 255);
       this.panel17.BorderStyle = BorderStyle.FixedSingle;
       this.panel17.Controls.Add((Control) this.TxtSmTDI);
       this.panel17.Controls.Add((Control) this.label103);
@@ -466,7 +466,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtTapse2.TabIndex = 1;
       this.TxtTapse2.TextAlign = HorizontalAlignment.Center;
       this.TxtTapse2.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.label110.BackColor = Color.FromArgb(128, 128, (int) byte.MaxValue);
+      this.label110.BackColor = Color.FromArgb(128, 128, 255);
       this.label110.FlatStyle = FlatStyle.Flat;
       this.label110.Font = new Font("Tahoma", 9f, FontStyle.Bold);
       this.label110.Location = new Point(805, 18);
@@ -475,7 +475,7 @@ namespace Nabz.Forms6_GHalb
       this.label110.TabIndex = 162;
       this.label110.Text = "TV / PV";
       this.label110.TextAlign = ContentAlignment.MiddleCenter;
-      this.panel16.BackColor = Color.FromArgb(192, 192, byte.MaxValue);
+      this.panel16.BackColor = Color.FromArgb(192, 192, 255);
       this.panel16.BorderStyle = BorderStyle.FixedSingle;
       this.panel16.Controls.Add((Control) this.TxtTRGmax);
       this.panel16.Controls.Add((Control) this.label101);
@@ -737,7 +737,7 @@ namespace Nabz.Forms6_GHalb
       this.label90.Size = new Size(53, 17);
       this.label90.TabIndex = 142;
       this.label90.Text = "PIPHT";
-      this.label109.BackColor = Color.FromArgb(128, 128, (int) byte.MaxValue);
+      this.label109.BackColor = Color.FromArgb(128, 128, 255);
       this.label109.FlatStyle = FlatStyle.Flat;
       this.label109.Font = new Font("Tahoma", 9f, FontStyle.Bold);
       this.label109.Location = new Point(549, 18);
@@ -746,7 +746,7 @@ namespace Nabz.Forms6_GHalb
       this.label109.TabIndex = 160;
       this.label109.Text = "AOV";
       this.label109.TextAlign = ContentAlignment.MiddleCenter;
-      this.panel15.BackColor = Color.FromArgb(192, 192, byte.MaxValue);
+      this.panel15.BackColor = Color.FromArgb(192, 192, 255);
       this.panel15.BorderStyle = BorderStyle.FixedSingle;
       this.panel15.Controls.Add((Control) this.TxtAOVmax);
       this.panel15.Controls.Add((Control) this.label87);
@@ -976,7 +976,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtPG1.TabIndex = 13;
       this.TxtPG1.TextAlign = HorizontalAlignment.Center;
       this.TxtPG1.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.label108.BackColor = Color.FromArgb(128, 128, (int) byte.MaxValue);
+      this.label108.BackColor = Color.FromArgb(128, 128, 255);
       this.label108.FlatStyle = FlatStyle.Flat;
       this.label108.Font = new Font("Tahoma", 9f, FontStyle.Bold);
       this.label108.Location = new Point(294, 437);
@@ -985,7 +985,7 @@ namespace Nabz.Forms6_GHalb
       this.label108.TabIndex = 158;
       this.label108.Text = "TDI - LV";
       this.label108.TextAlign = ContentAlignment.MiddleCenter;
-      this.panel14.BackColor = Color.FromArgb(192, 192, byte.MaxValue);
+      this.panel14.BackColor = Color.FromArgb(192, 192, 255);
       this.panel14.BorderStyle = BorderStyle.FixedSingle;
       this.panel14.Controls.Add((Control) this.TxtSeptale);
       this.panel14.Controls.Add((Control) this.label57);
@@ -1135,7 +1135,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtIVRTTEe.TabIndex = 12;
       this.TxtIVRTTEe.TextAlign = HorizontalAlignment.Center;
       this.TxtIVRTTEe.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.label107.BackColor = Color.FromArgb(128, 128, (int) byte.MaxValue);
+      this.label107.BackColor = Color.FromArgb(128, 128, 255);
       this.label107.FlatStyle = FlatStyle.Flat;
       this.label107.Font = new Font("Tahoma", 9f, FontStyle.Bold);
       this.label107.Location = new Point(294, 18);
@@ -1144,7 +1144,7 @@ namespace Nabz.Forms6_GHalb
       this.label107.TabIndex = 156;
       this.label107.Text = "MV + Diastole";
       this.label107.TextAlign = ContentAlignment.MiddleCenter;
-      this.panel13.BackColor = Color.FromArgb(192, 192, byte.MaxValue);
+      this.panel13.BackColor = Color.FromArgb(192, 192, 255);
       this.panel13.BorderStyle = BorderStyle.FixedSingle;
       this.panel13.Controls.Add((Control) this.TxtMVE);
       this.panel13.Controls.Add((Control) this.label71);
@@ -1374,7 +1374,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtMRRV.TabIndex = 13;
       this.TxtMRRV.TextAlign = HorizontalAlignment.Center;
       this.TxtMRRV.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.label106.BackColor = Color.FromArgb(128, 128, (int) byte.MaxValue);
+      this.label106.BackColor = Color.FromArgb(128, 128, 255);
       this.label106.FlatStyle = FlatStyle.Flat;
       this.label106.Font = new Font("Tahoma", 9f, FontStyle.Bold);
       this.label106.Location = new Point(33, 18);
@@ -1383,7 +1383,7 @@ namespace Nabz.Forms6_GHalb
       this.label106.TabIndex = 154;
       this.label106.Text = "2D/M mode";
       this.label106.TextAlign = ContentAlignment.MiddleCenter;
-      this.panel12.BackColor = Color.FromArgb(192, 192, byte.MaxValue);
+      this.panel12.BackColor = Color.FromArgb(192, 192, 255);
       this.panel12.BorderStyle = BorderStyle.FixedSingle;
       this.panel12.Controls.Add((Control) this.TxtRVID);
       this.panel12.Controls.Add((Control) this.label30);
@@ -1734,7 +1734,7 @@ namespace Nabz.Forms6_GHalb
       this.tabPage1.Text = "    Page2    ";
       this.tabPage1.UseVisualStyleBackColor = true;
       this.panel2.AutoScroll = true;
-      this.panel2.BackColor = Color.FromArgb(192, (int) byte.MaxValue, 192);
+      this.panel2.BackColor = Color.FromArgb(192, 255, 192);
       this.panel2.BorderStyle = BorderStyle.Fixed3D;
       this.panel2.Controls.Add((Control) this.TxtConclusion);
       this.panel2.Controls.Add((Control) this.label29);
@@ -1794,7 +1794,7 @@ namespace Nabz.Forms6_GHalb
       this.panel2.Size = new Size(1054, 624);
       this.panel2.TabIndex = 188;
       this.TxtConclusion.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
-      this.TxtConclusion.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "Conclusion", true));
+      this.TxtConclusion.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "Conclusion", true));
       this.TxtConclusion.Font = new Font("IRANSans", 9.75f, FontStyle.Bold);
       this.TxtConclusion.ForeColor = Color.MediumBlue;
       this.TxtConclusion.Location = new Point(168, 541);
@@ -1805,7 +1805,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtConclusion.TabIndex = 251;
       this.TxtConclusion.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
       this.tblEchoBindingSource.DataMember = "TblEcho";
-      this.tblEchoBindingSource.DataSource = (object) this.nabzDataDataSet11;
+      this.tblEchoBindingSource.DataSource = this.nabzDataDataSet11;
       this.nabzDataDataSet11.DataSetName = "NabzDataDataSet1";
       this.nabzDataDataSet11.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
       this.label29.AutoSize = true;
@@ -1814,7 +1814,7 @@ namespace Nabz.Forms6_GHalb
       this.label29.Size = new Size(79, 17);
       this.label29.TabIndex = 252;
       this.label29.Text = "Conclusion:";
-      this.TxtPericardium.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "Pericardium", true));
+      this.TxtPericardium.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "Pericardium", true));
       this.TxtPericardium.Font = new Font("IRANSans", 9.75f, FontStyle.Bold);
       this.TxtPericardium.ForeColor = Color.MediumBlue;
       this.TxtPericardium.Location = new Point(168, 502);
@@ -1828,7 +1828,7 @@ namespace Nabz.Forms6_GHalb
       this.label27.Size = new Size(82, 17);
       this.label27.TabIndex = 250;
       this.label27.Text = "Pericardum:";
-      this.TxtRightVentricle.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "RightVentricle", true));
+      this.TxtRightVentricle.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "RightVentricle", true));
       this.TxtRightVentricle.Font = new Font("IRANSans", 9.75f, FontStyle.Bold);
       this.TxtRightVentricle.ForeColor = Color.MediumBlue;
       this.TxtRightVentricle.Location = new Point(168, 468);
@@ -1942,7 +1942,7 @@ namespace Nabz.Forms6_GHalb
       this.label25.Size = new Size(95, 17);
       this.label25.TabIndex = 243;
       this.label25.Text = "Regurgitation:";
-      this.TxtPulmonaryValve.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "PulmonaryValve", true));
+      this.TxtPulmonaryValve.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "PulmonaryValve", true));
       this.TxtPulmonaryValve.Font = new Font("IRANSans", 9.75f, FontStyle.Bold);
       this.TxtPulmonaryValve.ForeColor = Color.MediumBlue;
       this.TxtPulmonaryValve.Location = new Point(168, 372);
@@ -2056,7 +2056,7 @@ namespace Nabz.Forms6_GHalb
       this.label20.Size = new Size(95, 17);
       this.label20.TabIndex = 237;
       this.label20.Text = "Regurgitation:";
-      this.TxtTricuspidValve.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "TricuspidValve", true));
+      this.TxtTricuspidValve.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "TricuspidValve", true));
       this.TxtTricuspidValve.Font = new Font("IRANSans", 9.75f, FontStyle.Bold);
       this.TxtTricuspidValve.ForeColor = Color.MediumBlue;
       this.TxtTricuspidValve.Location = new Point(168, 277);
@@ -2170,7 +2170,7 @@ namespace Nabz.Forms6_GHalb
       this.label14.Size = new Size(95, 17);
       this.label14.TabIndex = 231;
       this.label14.Text = "Regurgitation:";
-      this.TxtAorticValve.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "AorticValve", true));
+      this.TxtAorticValve.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "AorticValve", true));
       this.TxtAorticValve.Font = new Font("IRANSans", 9.75f, FontStyle.Bold);
       this.TxtAorticValve.ForeColor = Color.MediumBlue;
       this.TxtAorticValve.Location = new Point(168, 185);
@@ -2269,7 +2269,7 @@ namespace Nabz.Forms6_GHalb
       this.RdoMitralValveReg1.Size = new Size(43, 21);
       this.RdoMitralValveReg1.TabIndex = 0;
       this.RdoMitralValveReg1.TabStop = true;
-      this.RdoMitralValveReg1.Tag = (object) "No";
+      this.RdoMitralValveReg1.Tag = "No";
       this.RdoMitralValveReg1.Text = "No";
       this.RdoMitralValveReg1.UseVisualStyleBackColor = true;
       this.RdoMitralValveReg1.CheckedChanged += new EventHandler(this.RdoMitralValveReg1_CheckedChanged);
@@ -2285,7 +2285,7 @@ namespace Nabz.Forms6_GHalb
       this.label6.Size = new Size(95, 17);
       this.label6.TabIndex = 225;
       this.label6.Text = "Regurgitation:";
-      this.TxtMitralValve.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "MitralValve", true));
+      this.TxtMitralValve.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "MitralValve", true));
       this.TxtMitralValve.Font = new Font("IRANSans", 9.75f, FontStyle.Bold);
       this.TxtMitralValve.ForeColor = Color.MediumBlue;
       this.TxtMitralValve.Location = new Point(168, 94);
@@ -2299,7 +2299,7 @@ namespace Nabz.Forms6_GHalb
       this.label5.Size = new Size(80, 17);
       this.label5.TabIndex = 224;
       this.label5.Text = "Mitral Valve:";
-      this.TxtLeftVentricle.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "LeftVentricle", true));
+      this.TxtLeftVentricle.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "LeftVentricle", true));
       this.TxtLeftVentricle.Font = new Font("IRANSans", 9.75f, FontStyle.Bold);
       this.TxtLeftVentricle.ForeColor = Color.MediumBlue;
       this.TxtLeftVentricle.Location = new Point(168, 60);
@@ -2313,7 +2313,7 @@ namespace Nabz.Forms6_GHalb
       this.label4.Size = new Size(91, 17);
       this.label4.TabIndex = 222;
       this.label4.Text = "Left Ventricle:";
-      this.TxtLVED_D.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "LVED_D", true));
+      this.TxtLVED_D.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "LVED_D", true));
       this.TxtLVED_D.ForeColor = Color.Blue;
       this.TxtLVED_D.Location = new Point(118, 28);
       this.TxtLVED_D.Name = "TxtLVED_D";
@@ -2321,7 +2321,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtLVED_D.TabIndex = 202;
       this.TxtLVED_D.TextAlign = HorizontalAlignment.Right;
       this.TxtLVED_D.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.TxtLVEF.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "LVEF", true));
+      this.TxtLVEF.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "LVEF", true));
       this.TxtLVEF.ForeColor = Color.Blue;
       this.TxtLVEF.Location = new Point(432, 28);
       this.TxtLVEF.Name = "TxtLVEF";
@@ -2329,7 +2329,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtLVEF.TabIndex = 206;
       this.TxtLVEF.TextAlign = HorizontalAlignment.Right;
       this.TxtLVEF.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.TxtIVS_D.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "IVS_D", true));
+      this.TxtIVS_D.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "IVS_D", true));
       this.TxtIVS_D.ForeColor = Color.Blue;
       this.TxtIVS_D.Location = new Point(275, 28);
       this.TxtIVS_D.Name = "TxtIVS_D";
@@ -2337,7 +2337,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtIVS_D.TabIndex = 204;
       this.TxtIVS_D.TextAlign = HorizontalAlignment.Right;
       this.TxtIVS_D.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.TxtLA.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "LA", true));
+      this.TxtLA.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "LA", true));
       this.TxtLA.ForeColor = Color.Blue;
       this.TxtLA.Location = new Point(589, 28);
       this.TxtLA.Name = "TxtLA";
@@ -2345,7 +2345,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtLA.TabIndex = 208;
       this.TxtLA.TextAlign = HorizontalAlignment.Right;
       this.TxtLA.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.TxtRV.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "RV", true));
+      this.TxtRV.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "RV", true));
       this.TxtRV.ForeColor = Color.Blue;
       this.TxtRV.Location = new Point(745, 28);
       this.TxtRV.Name = "TxtRV";
@@ -2353,7 +2353,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtRV.TabIndex = 210;
       this.TxtRV.TextAlign = HorizontalAlignment.Right;
       this.TxtRV.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.TxtPW_D.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "PW_D", true));
+      this.TxtPW_D.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "PW_D", true));
       this.TxtPW_D.ForeColor = Color.Blue;
       this.TxtPW_D.Location = new Point(353, 28);
       this.TxtPW_D.Name = "TxtPW_D";
@@ -2361,7 +2361,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtPW_D.TabIndex = 205;
       this.TxtPW_D.TextAlign = HorizontalAlignment.Right;
       this.TxtPW_D.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.TxtLVES_D.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "LVES_D", true));
+      this.TxtLVES_D.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "LVES_D", true));
       this.TxtLVES_D.ForeColor = Color.Blue;
       this.TxtLVES_D.Location = new Point(197, 28);
       this.TxtLVES_D.Name = "TxtLVES_D";
@@ -2369,7 +2369,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtLVES_D.TabIndex = 203;
       this.TxtLVES_D.TextAlign = HorizontalAlignment.Right;
       this.TxtLVES_D.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.TxtTapse.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "Tapse", true));
+      this.TxtTapse.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "Tapse", true));
       this.TxtTapse.ForeColor = Color.Blue;
       this.TxtTapse.Location = new Point(824, 28);
       this.TxtTapse.Name = "TxtTapse";
@@ -2377,7 +2377,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtTapse.TabIndex = 211;
       this.TxtTapse.TextAlign = HorizontalAlignment.Right;
       this.TxtTapse.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.TxtAo.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "Ao", true));
+      this.TxtAo.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "Ao", true));
       this.TxtAo.ForeColor = Color.Blue;
       this.TxtAo.Location = new Point(510, 28);
       this.TxtAo.Name = "TxtAo";
@@ -2385,7 +2385,7 @@ namespace Nabz.Forms6_GHalb
       this.TxtAo.TabIndex = 207;
       this.TxtAo.TextAlign = HorizontalAlignment.Right;
       this.TxtAo.TextChanged += new EventHandler(this.TxtLVED_D_TextChanged);
-      this.TxtRA.DataBindings.Add(new Binding("Text", (object) this.tblEchoBindingSource, "RA", true));
+      this.TxtRA.DataBindings.Add(new Binding("Text", this.tblEchoBindingSource, "RA", true));
       this.TxtRA.ForeColor = Color.Blue;
       this.TxtRA.Location = new Point(667, 28);
       this.TxtRA.Name = "TxtRA";
@@ -2464,7 +2464,7 @@ namespace Nabz.Forms6_GHalb
       this.tblEchoTableAdapter1.ClearBeforeFill = true;
       this.tblEcho1TableAdapter1.ClearBeforeFill = true;
       this.tblEcho1BindingSource.DataMember = "TblEcho1";
-      this.tblEcho1BindingSource.DataSource = (object) this.nabzDataDataSet11;
+      this.tblEcho1BindingSource.DataSource = this.nabzDataDataSet11;
       this.AutoScaleDimensions = new SizeF(106f, 106f);
       this.AutoScaleMode = AutoScaleMode.Dpi;
       this.ClientSize = new Size(1094, 739);
